@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -100,7 +101,7 @@ public class Scene
 	/// </summary>
 	public static void FillSample()
 	{
-		NetworkConnector.Inven = new System.Collections.Generic.List<NetworkConnector.ItemInfo>
+		NetworkConnector.Inven = new List<NetworkConnector.ItemInfo>
 		{
 			new NetworkConnector.ItemInfo { ItemCode = 1, ItemId = 1001, Cnt = 1, Star = 3, Grade = 1, exp = 150, Element = 2, isNew = true },
 			new NetworkConnector.ItemInfo { ItemCode = 2, ItemId = 1002, Cnt = 1, Star = 1, Grade = 2, exp = 0, Element = 1 },
@@ -110,8 +111,8 @@ public class Scene
 			new NetworkConnector.ItemInfo { ItemCode = 6, ItemId = 2002, Cnt = 3 },
 			new NetworkConnector.ItemInfo { ItemCode = 7, ItemId = 3001, Cnt = 500 },
 		};
-		NetworkConnector.EquipItems = new System.Collections.Generic.List<NetworkConnector.ItemInfo> { NetworkConnector.Inven[0], NetworkConnector.Inven[1] };
-		NetworkConnector.petInfo = new System.Collections.Generic.List<NetworkConnector.PetInfo>
+		NetworkConnector.EquipItems = new List<NetworkConnector.ItemInfo> { NetworkConnector.Inven[0], NetworkConnector.Inven[1] };
+		NetworkConnector.petInfo = new List<NetworkConnector.PetInfo>
 		{
 			new NetworkConnector.PetInfo { ItemId = 5003 },
 			new NetworkConnector.PetInfo { ItemId = 5001 },
