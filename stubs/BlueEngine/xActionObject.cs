@@ -1,6 +1,5 @@
 // Stand-in for BlueEngine's xActionObject (the engine library that the game is built on, which
 // can't be had here): a behaviour that adds copies of items under a parent and removes them.
-using System.Collections.Generic;
 using UnityEngine;
 
 namespace BlueEngine

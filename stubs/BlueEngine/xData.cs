@@ -99,6 +99,7 @@ namespace BlueEngine
 		{
 			string[] lines = text.Replace("\r", "").Split('\n');
 			FieldInfo[] columns = Array.ConvertAll(lines[0].Split('\t'), name => typeof(T).GetField(name));
+			xDataLengthAttribute[] lengths = Array.ConvertAll(columns, c => c.GetCustomAttribute<xDataLengthAttribute>());
 			FieldInfo[] keys = Array.FindAll(typeof(T).GetFields(), f => f.IsDefined(typeof(xDataPrimaryKeyAttribute)));
 			for (int line = 1; line < lines.Length; line++)
 			{
@@ -107,9 +108,8 @@ namespace BlueEngine
 				T row = new T();
 				for (int i = 0; i < columns.Length; i++)
 				{
-					xDataLengthAttribute length = columns[i].GetCustomAttribute<xDataLengthAttribute>();
-					if (length != null && cells[i].Length > length.Length)
-						throw new FormatException(typeof(T).Name + "." + columns[i].Name + " on line " + (line + 1) + " is longer than " + length.Length);
+					if (lengths[i] != null && cells[i].Length > lengths[i].Length)
+						throw new FormatException(typeof(T).Name + "." + columns[i].Name + " on line " + (line + 1) + " is longer than " + lengths[i].Length);
 					((xDataColumn)columns[i].GetValue(row)).Parse(cells[i]);
 				}
 				rows.Add(row);
