@@ -203,8 +203,9 @@ public class NGUI_EquipInventory : NGUI_Grid
                 case DataBase.Defines.EquipType.Charm: Slot = CharmEquipSlot; break;
             }
         }
-        // Slot stays null if there is no player or the equip type matches none of the cases.
-        Slot.ChangeItem(InvenItem.ServerItem, InvenItem.Icon.transform.position);
+        // Slot stays null, and nothing is equipped, if there is no player or the equip type
+        // matches none of the cases.
+        if (Slot != null) Slot.ChangeItem(InvenItem.ServerItem, InvenItem.Icon.transform.position);
     }
 
     /// <summary>
@@ -226,6 +227,6 @@ public class NGUI_EquipInventory : NGUI_Grid
                 case DataBase.Defines.EquipType.Charm: Slot = CharmEquipSlot; break;
             }
         }
-        Slot.UnEquip(item);
+        if (Slot != null) Slot.UnEquip(item);
     }
 }

@@ -35,16 +35,15 @@ public class NGUI_EquipSlot : NGUI_Grid
 
 	public void UnEquip(NetworkConnector.ItemInfo item)
 	{
-		// Nothing happens, including the player unequip, while the slot is inactive or has no
-		// grid.
-		if (gameObject.activeInHierarchy && Grid != null)
+		// The slot is cleared and the player unequips while the slot is inactive too; only the
+		// delayed layout waits for an active slot.
+		if (Grid != null)
 		{
 			RemoveItems(Grid.gameObject);
 			Grid.Reposition();
-			StartCoroutine(Reposition());
-
-			Player.sThis.unEquip(item);
+			if (gameObject.activeInHierarchy) StartCoroutine(Reposition());
 		}
+		Player.sThis.unEquip(item);
 	}
 
 	/// <summary>

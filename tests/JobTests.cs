@@ -100,6 +100,9 @@ public class JobTests
 	public void TappedCardIsEquippedInPlaceOfTheWornItemOfItsType()
 	{
 		Opened().Inventory.UpdateItems(3, 0);
+		// The upgrade stone that tab 3 lists fits no slot: tapping it changes nothing.
+		((NGUI_EquipInvenItem)Cards(scene.Inventory.Grid)[4]).OnClick();
+		Assert.Equal(new uint[] { 1, 2 }, Worn());
 		((NGUI_EquipInvenItem)Cards(scene.Inventory.Grid)[2]).OnClick();
 		Assert.Equal(new uint[] { 3 }, Codes(Cards(scene.Slots[0].Grid)));
 		Assert.Equal(new uint[] { 2, 3 }, Worn());
@@ -108,7 +111,12 @@ public class JobTests
 	[Fact]
 	public void UnequipEmptiesTheSlotAndTakesTheItemOff()
 	{
+		// With no player nothing is taken off.
+		Player.sThis = null;
 		Opened().Inventory.UnEquipItem(NetworkConnector.Inven[1]);
+		Assert.Equal(new uint[] { 1, 2 }, Worn());
+		Player.sThis = scene.Player;
+		scene.Inventory.UnEquipItem(NetworkConnector.Inven[1]);
 		Assert.Empty(Cards(scene.Slots[1].Grid));
 		Assert.Equal(new uint[] { 1 }, Worn());
 	}
