@@ -29,7 +29,7 @@ public class NGUI_EquipInventory : NGUI_Grid
         {
             if (null == m_WeaponEquipSlot)
             {
-                m_WeaponEquipSlot = GetComponentInChildren<NGUI_EquipSlot>() as NGUI_EquipSlot;
+                m_WeaponEquipSlot = GetComponentInChildren<NGUI_EquipSlot>();
             }
 
             return m_WeaponEquipSlot;
@@ -42,7 +42,7 @@ public class NGUI_EquipInventory : NGUI_Grid
         {
             if (null == m_ArmorEquipSlot)
             {
-                m_ArmorEquipSlot = GetComponentInChildren<NGUI_EquipSlot>() as NGUI_EquipSlot;
+                m_ArmorEquipSlot = GetComponentInChildren<NGUI_EquipSlot>();
             }
 
             return m_ArmorEquipSlot;
@@ -55,7 +55,7 @@ public class NGUI_EquipInventory : NGUI_Grid
         {
             if (null == m_RingEquipSlot)
             {
-                m_RingEquipSlot = GetComponentInChildren<NGUI_EquipSlot>() as NGUI_EquipSlot;
+                m_RingEquipSlot = GetComponentInChildren<NGUI_EquipSlot>();
             }
 
             return m_RingEquipSlot;
@@ -68,7 +68,7 @@ public class NGUI_EquipInventory : NGUI_Grid
         {
             if (null == m_NecklaceEquipSlot)
             {
-                m_NecklaceEquipSlot = GetComponentInChildren<NGUI_EquipSlot>() as NGUI_EquipSlot;
+                m_NecklaceEquipSlot = GetComponentInChildren<NGUI_EquipSlot>();
             }
 
             return m_NecklaceEquipSlot;
@@ -81,7 +81,7 @@ public class NGUI_EquipInventory : NGUI_Grid
         {
             if (null == m_BraceletsEquipSlot)
             {
-                m_BraceletsEquipSlot = GetComponentInChildren<NGUI_EquipSlot>() as NGUI_EquipSlot;
+                m_BraceletsEquipSlot = GetComponentInChildren<NGUI_EquipSlot>();
             }
 
             return m_BraceletsEquipSlot;
@@ -94,7 +94,7 @@ public class NGUI_EquipInventory : NGUI_Grid
         {
             if (null == m_CharmEquipSlot)
             {
-                m_CharmEquipSlot = GetComponentInChildren<NGUI_EquipSlot>() as NGUI_EquipSlot;
+                m_CharmEquipSlot = GetComponentInChildren<NGUI_EquipSlot>();
             }
 
             return m_CharmEquipSlot;

@@ -28,7 +28,7 @@ public class NGUI_Grid : xActionObject
         {
             if (m_Grid == null)
             {
-                m_Grid = GetComponentInChildren<UIGrid>() as UIGrid;
+                m_Grid = GetComponentInChildren<UIGrid>();
             }
 
             return m_Grid;
