@@ -12,7 +12,7 @@ namespace DataBase
 		[BlueEngine.xDataPrimaryKey] public BlueEngine.xDataByte Level = (byte)0;
 		public BlueEngine.xDataUInt Need_Xp = (uint)0;
 		public BlueEngine.xDataByte Star = (byte)0;
-		public BlueEngine.xDataFloat Stat = (float)0f;
+		public BlueEngine.xDataFloat Stat = 0f;
 		public BlueEngine.xDataUInt Mix_Gold = (uint)0;
 		public BlueEngine.xDataUInt Sell_Gold = (uint)0;
 		public PetUpgrade()
