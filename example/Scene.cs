@@ -13,7 +13,7 @@ public class Scene
 
 	public Player Player;
 	public NGUI_EquipInventory Inventory;
-	public NGUI_EquipSlot[] Slots = new NGUI_EquipSlot[6];
+	public NGUI_EquipSlot[] Slots = new NGUI_EquipSlot[SlotTypes.Length];
 	public NGUI_PetItems PetItems;
 	public GameObject Store;
 

@@ -128,7 +128,7 @@ public class JobTests
 		Opened();
 		Assert.Equal(new uint[] { 1 }, Codes(Cards(scene.Slots[0].Grid)));
 		Assert.Equal(new uint[] { 2 }, Codes(Cards(scene.Slots[1].Grid)));
-		for (int i = 2; i < 6; i++)
+		for (int i = 2; i < scene.Slots.Length; i++)
 		{
 			Assert.Empty(Cards(scene.Slots[i].Grid));
 		}

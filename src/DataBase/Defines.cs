@@ -23,7 +23,7 @@ namespace DataBase
 		public static EquipType GetEquipType(int ItemId)
 		{
 			Item DBItem = DB.Item[(uint)ItemId];
-			if (DBItem == null || DBItem.T1.Value != 3 || DBItem.T2.Value > 5) return EquipType.None;
+			if (DBItem == null || DBItem.T1.Value != 3 || DBItem.T2.Value > (int)EquipType.Charm) return EquipType.None;
 			return (EquipType)DBItem.T2.Value;
 		}
 	}
