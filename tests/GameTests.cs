@@ -8,14 +8,14 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// One test a job of ../shared/JOBS.md, then the rules that the jobs rest on; the objects come from
+/// One test for each thing the game does, then the rules that those rest on; the objects come from
 /// the example's scene builder.
 /// </summary>
-public class JobTests
+public class GameTests
 {
 	Scene scene = Scene.Build();
 
-	public JobTests()
+	public GameTests()
 	{
 		Scene.FillSample();
 	}
