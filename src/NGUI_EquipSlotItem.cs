@@ -29,11 +29,11 @@ public class NGUI_EquipSlotItem : xActionObject
 		if (cMyEquip.isEquipItem((int)ServerItem.ItemId))
 		{
 			// Equipment shows a level derived from grade and exp, and grade-based colours.
-			int level = DB.Instance.GetLevel_EquipUpgrade((int)ServerItem.Grade, ServerItem.exp);
+			int level = DB.Instance.GetLevel_EquipUpgrade(ServerItem.Grade, ServerItem.exp);
 			if (this.level) this.level.text = "Lv." + level;
 
 			Color hiColor= Color.black, loColor = Color.black;
-			Telrolin.GetItemColor((int)ServerItem.Grade, ref hiColor, ref loColor);
+			Telrolin.GetItemColor(ServerItem.Grade, ref hiColor, ref loColor);
 			
             IconBG.color = hiColor;
             border.color = loColor;
